@@ -1,0 +1,110 @@
+using System;
+namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.DevReqExtNotifyLogoutNS
+{
+    /// <summary>
+    /// User
+    /// ユーザー情報
+    /// </summary>
+    public class User
+    {
+        /// <summary> ID </summary>
+        private string m_ID;
+
+        /// <summary> Name </summary>
+        private string m_Name;
+
+        /// <summary>
+        /// コンストラクタ
+        /// Constructor
+        /// </summary>
+        public User()
+        {
+        }
+
+        /// <summary>
+        /// クローンの作成
+        /// Create a clone
+        /// </summary>
+        /// <returns>クローン
+        /// Clone</returns>
+        public User Clone()
+        {
+            User ret = new User();
+            ret.ID = m_ID;
+            ret.Name = m_Name;
+            return ret;
+        }
+
+        /// <summary>
+        /// 自クラスのフィールドに、パラメータの各プロパティの値がをすべて等しいかどうか確認する。
+        /// Check if all fields in this class and parameter are the same.
+        /// </summary>
+        /// <param name="obj">確認したいオブジェクト
+        /// Objects to check</param>
+        /// <returns >True: すべて等しい
+        /// False: 等しくない</returns>
+        public bool Equals(User obj)
+        {
+            if (obj != null)
+            {
+                if ((m_ID == null && obj.ID != null) || (m_ID != null && obj.ID == null))
+                {
+                    return false;
+                }
+                if (m_ID != null && obj.ID != null)
+                {
+                    if (!obj.ID.Equals(m_ID))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_Name == null && obj.Name != null) || (m_Name != null && obj.Name == null))
+                {
+                    return false;
+                }
+                if (m_Name != null && obj.Name != null)
+                {
+                    if (!obj.Name.Equals(m_Name))
+                    {
+                        return false;
+                    }
+                }
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// ID
+        /// ID
+        /// </summary>
+        public string ID
+        {
+            get
+            {
+                return m_ID;
+            }
+            set
+            {
+                m_ID = value;
+            }
+        }
+
+        /// <summary>
+        /// Name
+        /// Name
+        /// </summary>
+        /// <value>256Byte以内。</value>
+        public string Name
+        {
+            get
+            {
+                return m_Name;
+            }
+            set
+            {
+                m_Name = value;
+            }
+        }
+    }
+}

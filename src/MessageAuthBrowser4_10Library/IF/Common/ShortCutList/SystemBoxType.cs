@@ -1,0 +1,77 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.ShortCutListNS
+{
+    /// <summary>
+    /// Class for SystemBoxType.
+    /// </summary>
+    public class SystemBoxType
+    {
+        private string m_Type;
+
+        /// <summary>
+        /// Initializes a new instance of the SystemBoxType class.
+        /// </summary>
+        public SystemBoxType()
+        {
+        }
+
+        /// <summary>
+        /// Method to clone this object.
+        /// </summary>
+        /// <returns>Clone of itself.</returns>
+        public SystemBoxType Clone()
+        {
+            SystemBoxType cloneObj = new SystemBoxType();
+            cloneObj.Type = m_Type;
+            return cloneObj;
+        }
+
+        /// <summary>
+        /// Method to judge whether the passed object and this object are the same.
+        /// </summary>
+        /// <param name="obj">SystemBoxType Object.</param>
+        /// <returns>
+        /// <para>true : the same</para>
+        /// <para>false : not the same</para>
+        /// </returns>
+        public bool Equals(SystemBoxType obj)
+        {
+            if (obj == null)
+            {
+                return false;
+            }
+
+            if ((m_Type == null && obj.Type != null) || (m_Type != null && obj.Type == null))
+            {
+                return false;
+            }
+
+            if (m_Type != null && obj.Type != null)
+            {
+                if (!obj.Type.Equals(m_Type))
+                {
+                    return false;
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Property for Type.
+        /// </summary>
+        public string Type
+        {
+            get
+            {
+                return this.m_Type;
+            }
+
+            set
+            {
+                this.m_Type = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,203 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.DefaultApplicationInfoNS;
+using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.MyPanelInfoNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.DevResExtGetUserConfigurationNS
+{
+    /// <summary>
+    /// elmを表すクラス
+    /// </summary>
+    public class DevResExtGetUserConfiguration : DataModelsBase
+    {
+		/// <summary>
+        /// FunctionVersion
+        /// </summary>
+        private FunctionVersion  m_FunctionVersion;
+
+		/// <summary>
+        /// Result
+        /// </summary>
+        private Result  m_Result;
+
+		/// <summary>
+        /// DefaultApplicationInfo
+        /// </summary>
+        private DefaultApplicationInfo  m_DefaultApplicationInfo;
+
+		/// <summary>
+        /// MyPanelInfo
+        /// </summary>
+        private MyPanelInfo  m_MyPanelInfo;
+
+        /// <summary>
+        /// 引数無しのコンストラクタ
+        /// </summary>
+        public DevResExtGetUserConfiguration()
+        {
+			m_FunctionVersion = null;
+			m_Result = null;
+			m_DefaultApplicationInfo = null;
+			m_MyPanelInfo = null;
+        }
+
+		/// <summary>
+        /// このインスタンスのXML文字列表現を作成して返却します。
+        /// </summary>
+        /// <returns>XML文字列</returns>
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        /// <summary>
+        /// XML文字列を指定してこのクラスのXmlDeserialize()メソッドを呼び出すことで、当該XML文字列を復号して新たなクラス インスタンスを作成し返却します。
+        /// </summary>
+        /// <param name="s">XML文字列</param>
+        /// <returns>新たに作成したインスタンス</returns>
+        public new DevResExtGetUserConfiguration XmlDeserialize(string s)
+        {
+            return (DevResExtGetUserConfiguration)base.XmlDeserialize(s);
+        }
+
+        /// <summary>
+        /// インスタンスの複製を作成し返却します。
+        /// </summary>
+        /// <returns>複製されインスタンス</returns>
+        public DevResExtGetUserConfiguration Clone()
+        {
+            DevResExtGetUserConfiguration localInstance = new DevResExtGetUserConfiguration();
+			if (m_FunctionVersion != null) 
+			{
+				localInstance.FunctionVersion = this.m_FunctionVersion.Clone();
+			}
+			if (m_Result != null) 
+			{
+				localInstance.Result = this.m_Result.Clone();
+			}
+			if (m_DefaultApplicationInfo != null) 
+			{
+				localInstance.DefaultApplicationInfo = this.m_DefaultApplicationInfo.Clone();
+			}
+			if (m_MyPanelInfo != null) 
+			{
+				localInstance.MyPanelInfo = this.m_MyPanelInfo.Clone();
+			}
+            return localInstance;
+        }
+
+        /// <summary>
+        /// 引数に指定したインスタンスが、自インスタンスと同値であることを通知します 。
+        /// </summary>
+        /// <param name="obj">比較対象となる elm オブジェクト</param>
+        /// <returns>同値であるかどうかを示す値 (true：同値である、false：同値でない)</returns>
+        public bool Equals(DevResExtGetUserConfiguration obj)
+        {
+            if (obj != null)
+            {
+				if ((this.m_FunctionVersion == null && obj.FunctionVersion != null) ||
+					(this.m_FunctionVersion != null && obj.FunctionVersion == null))
+				{
+					return false;
+				}
+				else if (this.m_FunctionVersion != null && obj.FunctionVersion != null)
+				{
+					if (!obj.FunctionVersion.Equals(this.m_FunctionVersion))
+					{
+						return false;
+					}
+				}
+				if ((this.m_Result == null && obj.Result != null) ||
+					(this.m_Result != null && obj.Result == null))
+				{
+					return false;
+				}
+				else if (this.m_Result != null && obj.Result != null)
+				{
+					if (!obj.Result.Equals(this.m_Result))
+					{
+						return false;
+					}
+				}
+				if ((this.m_DefaultApplicationInfo == null && obj.DefaultApplicationInfo != null) ||
+					(this.m_DefaultApplicationInfo != null && obj.DefaultApplicationInfo == null))
+				{
+					return false;
+				}
+				else if (this.m_DefaultApplicationInfo != null && obj.DefaultApplicationInfo != null)
+				{
+					if (!obj.DefaultApplicationInfo.Equals(this.m_DefaultApplicationInfo))
+					{
+						return false;
+					}
+				}
+				if ((this.m_MyPanelInfo == null && obj.MyPanelInfo != null) ||
+					(this.m_MyPanelInfo != null && obj.MyPanelInfo == null))
+				{
+					return false;
+				}
+				else if (this.m_MyPanelInfo != null && obj.MyPanelInfo != null)
+				{
+					if (!obj.MyPanelInfo.Equals(this.m_MyPanelInfo))
+					{
+						return false;
+					}
+				}
+                return true;
+            }
+            return false;
+        }
+
+        public FunctionVersion FunctionVersion
+		{
+			get 
+			{
+				return m_FunctionVersion;
+			}
+			set 
+			{
+				m_FunctionVersion = value;
+			}
+		}
+
+        public Result Result
+		{
+			get 
+			{
+				return m_Result;
+			}
+			set 
+			{
+				m_Result = value;
+			}
+		}
+
+        public DefaultApplicationInfo DefaultApplicationInfo
+		{
+			get 
+			{
+				return m_DefaultApplicationInfo;
+			}
+			set 
+			{
+				m_DefaultApplicationInfo = value;
+			}
+		}
+
+        public MyPanelInfo MyPanelInfo
+		{
+			get 
+			{
+				return m_MyPanelInfo;
+			}
+			set 
+			{
+				m_MyPanelInfo = value;
+			}
+		}
+
+    }
+}
