@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.SimpleRegistUsageInfoNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.RegisterdPanelSettingInfoNS;
 namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.DevResExtAuthenticateNS
 {
 	/// <summary>

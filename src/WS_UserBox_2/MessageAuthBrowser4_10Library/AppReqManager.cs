@@ -1,12 +1,12 @@
 using System;
 using System.Xml;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.Common.Logging;
 
 using System.Net;
 
 using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
 using DRADEVIO.OpenAPISDK.BaseLayer.AppRequest;
+using ImplementVersion = DRADEVIO.OpenAPISDK.BaseLayer.DataModels.ImplementVersion;
 
 
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.FaultNS;

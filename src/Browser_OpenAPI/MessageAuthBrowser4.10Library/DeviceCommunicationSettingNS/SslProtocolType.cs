@@ -11,6 +11,10 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.DeviceCommunicati
     public enum SslProtocolType
     {
         /// <summary>
+        /// Undefined
+        /// </summary>
+        Undefined = 0,
+        /// <summary>
         /// Ssl3
         /// </summary>
         Ssl3 = 1,

@@ -3,7 +3,7 @@ using System.Threading;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary;
-using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.MessageInfo;
+using static DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.MessageInfo;
 
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.CommonLibrarySettingNS;
@@ -1033,7 +1033,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library
             set.ClientCertificateRequired = m_DeviceCommunicationSetting.ReceiveSetting.ClientCertificateRequired;
             set.Port = Convert.ToUInt16(m_DeviceCommunicationSetting.ReceiveSetting.Port);
             set.Ssl = m_DeviceCommunicationSetting.ReceiveSetting.Ssl;
-            set.SslProtocolType = m_DeviceCommunicationSetting.ReceiveSetting.SslProtocolType;
+            set.SslProtocolType = (DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.IF.DeviceCommunicationSettingNS.SslProtocolType)m_DeviceCommunicationSetting.ReceiveSetting.SslProtocolType;
             set.Timeout = m_DeviceCommunicationSetting.ReceiveSetting.Timeout;
             //キープアライブタイムアウト
             set.KeepAliveTimeout = m_DeviceCommunicationSetting.ReceiveSetting.KeepAliveTimeout;
