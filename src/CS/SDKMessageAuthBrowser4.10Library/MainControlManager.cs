@@ -785,6 +785,8 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library {
 				this.StopReceiveEventControl();
 				// DevReqManager
 				this.m_DevReqManager = new DevReqManager();
+				// ログ情報を設定する
+				this.m_DevReqManager.MFPLogInfo = this.m_MFPLogInfo;
 				// 共通設定を設定する
 				this.m_DevReqManager.CommonLibrarySetting = this.m_Configuration.CommonLibrarySetting;
 				// 機器設定を設定する
