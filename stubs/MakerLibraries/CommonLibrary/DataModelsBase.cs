@@ -1,7 +1,6 @@
 // メーカーの CommonLibrary（DataModelsBase）の代替（スタブ）。
 // Stand-in for the maker's CommonLibrary: written from its callers, not the maker's code.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Xml;
@@ -14,9 +13,6 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
     /// </summary>
     public class DataModelsBase
     {
-        // (型, ルート要素名, 名前空間) ごとのシリアライザ
-        private static readonly Dictionary<string, XmlSerializer> m_Serializers = new Dictionary<string, XmlSerializer>();
-
         /// <summary>
         /// コンストラクタ
         /// </summary>
@@ -36,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
                 settings.Encoding = new UTF8Encoding(false);
                 using (XmlWriter writer = XmlWriter.Create(stream, settings))
                 {
-                    GetSerializer(GetType(), null, null).Serialize(writer, this);
+                    new XmlSerializer(GetType()).Serialize(writer, this);
                 }
                 return Encoding.UTF8.GetString(stream.ToArray());
             }
@@ -54,26 +50,28 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
             xmlDoc.XmlResolver = null;
             xmlDoc.LoadXml(s);
 
-            string rootName = GetRootName(GetType());
+            XmlRootAttribute root = (XmlRootAttribute)Attribute.GetCustomAttribute(GetType(), typeof(XmlRootAttribute));
+            string rootName = ((root != null) && !string.IsNullOrEmpty(root.ElementName)) ? root.ElementName : GetType().Name;
+            string rootNamespace = ((root != null) && (root.Namespace != null)) ? root.Namespace : string.Empty;
             XmlElement element = FindElement(xmlDoc.DocumentElement, rootName);
             if (element == null)
             {
                 throw new InvalidOperationException("The element " + rootName + " was not found in the XML data.");
             }
+            if (element.NamespaceURI != rootNamespace)
+            {
+                // SOAPのFaultのように、ルート要素だけ名前空間が違う場合は、ルート要素をこの型の名前空間に置き換える
+                XmlElement renamed = xmlDoc.CreateElement(rootName, rootNamespace);
+                while (element.HasChildNodes)
+                {
+                    renamed.AppendChild(element.FirstChild);
+                }
+                element = renamed;
+            }
             using (XmlNodeReader reader = new XmlNodeReader(element))
             {
-                return GetSerializer(GetType(), element.LocalName, element.NamespaceURI).Deserialize(reader);
+                return new XmlSerializer(GetType()).Deserialize(reader);
             }
-        }
-
-        private static string GetRootName(Type type)
-        {
-            XmlRootAttribute root = (XmlRootAttribute)Attribute.GetCustomAttribute(type, typeof(XmlRootAttribute));
-            if ((root != null) && !string.IsNullOrEmpty(root.ElementName))
-            {
-                return root.ElementName;
-            }
-            return type.Name;
         }
 
         private static XmlElement FindElement(XmlElement element, string name)
@@ -91,22 +89,6 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
                 }
             }
             return null;
-        }
-
-        private static XmlSerializer GetSerializer(Type type, string elementName, string ns)
-        {
-            string key = type.AssemblyQualifiedName + "|" + elementName + "|" + ns;
-            lock (m_Serializers)
-            {
-                XmlSerializer serializer;
-                if (!m_Serializers.TryGetValue(key, out serializer))
-                {
-                    serializer = (elementName == null) ? new XmlSerializer(type)
-                        : new XmlSerializer(type, new XmlRootAttribute(elementName) { Namespace = ns });
-                    m_Serializers.Add(key, serializer);
-                }
-                return serializer;
-            }
         }
     }
 }

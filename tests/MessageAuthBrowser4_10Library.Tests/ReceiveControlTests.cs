@@ -1,0 +1,144 @@
+using System;
+using System.IO;
+using System.Net.Http;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using DRADEVIO.OpenAPISDK.CommonLibrary;
+using DRADEVIO.OpenAPISDK.MfpStandIn;
+using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.DeviceCommunicationSettingNS;
+using Xunit;
+
+namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.Tests
+{
+    /// <summary>
+    /// イベント受信の開始・停止と、アプリケーションが答えない場合のNACK
+    /// </summary>
+    public class ReceiveControlTests
+    {
+        private static string Message(string messageName)
+        {
+            return File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "messages", messageName + ".xml"));
+        }
+
+        private static void AnswerGetData(object sender, DevExtGetDataEventArgs e)
+        {
+            e.Response = new IF.DevResExtGetDataNS.DevResExtGetData();
+            e.Response.Result = new Result();
+            e.Response.Result.ResultInfo = "1";
+        }
+
+        [Fact]
+        public void UnansweredRequests_GetTheLibrarysNack()
+        {
+            int port = TestSetup.FreePort();
+            using (MainControlManager manager = new MainControlManager(TestSetup.DEVICE_ADDRESS))
+            {
+                manager.InitDeviceCommunicationSetting(TestSetup.Setting(1, port));
+                manager.StartReceiveEventControl();
+
+                string noHandler = MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, Message("DevReqExtGetData"), null);
+                manager.EventGetData += (sender, e) => { };
+                string noResponse = MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, Message("DevReqExtGetData"), null);
+                manager.EventGetScreen += (sender, e) => { throw new InvalidOperationException("broken handler"); };
+                string thrown = MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, Message("DevReqExtGetScreen"), null);
+                string report = MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, Message("DevRptExtNotifyCloseScreen"), null);
+
+                Assert.Contains("<ResultInfo>2</ResultInfo>", noHandler);
+                Assert.Contains("The event handler is not registered", noHandler);
+                Assert.Contains("<ResultInfo>2</ResultInfo>", noResponse);
+                Assert.Contains("There was no response data", noResponse);
+                Assert.Contains("Internal exception", thrown);
+                Assert.Contains("<soap:Body />", report);
+            }
+        }
+
+        [Fact]
+        public void Messages_GoOnlyToTheManagerOfTheSendingDevice()
+        {
+            int port = TestSetup.FreePort();
+            using (MainControlManager other = new MainControlManager("127.0.0.2"))
+            using (MainControlManager any = new MainControlManager("_@_ANY_DEVICE_@_"))
+            {
+                other.InitDeviceCommunicationSetting(TestSetup.Setting(1, port));
+                other.EventGetData += AnswerGetData;
+                other.StartReceiveEventControl();
+                string notRegistered = MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, Message("DevReqExtGetData"), null);
+                any.InitDeviceCommunicationSetting(TestSetup.Setting(1, port));
+                any.EventGetData += AnswerGetData;
+                any.StartReceiveEventControl();
+                string anyDevice = MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, Message("DevReqExtGetData"), null);
+
+                Assert.Contains("faultstring", notRegistered);
+                Assert.Contains("<ResultInfo>1</ResultInfo>", anyDevice);
+            }
+        }
+
+        [Fact]
+        public void StartStopStart_ClosesAndReopensTheListener()
+        {
+            int port = TestSetup.FreePort();
+            using (MainControlManager manager = new MainControlManager(TestSetup.DEVICE_ADDRESS))
+            {
+                manager.InitDeviceCommunicationSetting(TestSetup.Setting(1, port));
+                manager.EventGetData += AnswerGetData;
+                manager.StartReceiveEventControl(true);
+
+                Assert.Throws<SDKLibraryInvalidOperationException>(() => manager.StartReceiveEventControl());
+                manager.StopReceiveEventControl();
+                Assert.False(manager.IsStartingReceiveEvent);
+                Assert.Throws<HttpRequestException>(() => MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, Message("DevReqExtGetData"), null));
+                manager.StartReceiveEventControl();
+
+                Assert.True(manager.IsStartingReceiveEvent);
+                Assert.Contains("<ResultInfo>1</ResultInfo>", MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, Message("DevReqExtGetData"), null));
+            }
+            Assert.Throws<HttpRequestException>(() => MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, Message("DevReqExtGetData"), null));
+        }
+
+        [Fact]
+        public void Start_RefusesAMissingInitOrCertificate()
+        {
+            MainControlManager manager = new MainControlManager(TestSetup.DEVICE_ADDRESS);
+            Assert.Throws<SDKLibraryInvalidOperationException>(() => manager.StartReceiveEventControl());
+
+            DeviceCommunicationSetting setting = TestSetup.Setting(1, TestSetup.FreePort());
+            setting.ReceiveSetting.Ssl = true;
+            manager.InitDeviceCommunicationSetting(setting);
+            Assert.Throws<SDKLibraryArgumentNullException>(() => manager.StartReceiveEventControl());
+
+            setting.ReceiveSetting.CertificateFilePath = Path.Combine(TestSetup.TempFolder(), "missing.pfx");
+            manager.InitDeviceCommunicationSetting(setting);
+            Assert.Throws<SDKLibraryFileNotFoundException>(() => manager.StartReceiveEventControl());
+            Assert.False(manager.IsStartingReceiveEvent);
+        }
+
+        [Fact]
+        public void Https_ReceivesWithTheGivenCertificate()
+        {
+            string certificateFile = Path.Combine(TestSetup.TempFolder(), "server.pfx");
+            using (RSA key = RSA.Create(2048))
+            {
+                CertificateRequest request = new CertificateRequest("CN=127.0.0.1", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                using (X509Certificate2 certificate = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1)))
+                {
+                    File.WriteAllBytes(certificateFile, certificate.Export(X509ContentType.Pfx));
+                }
+            }
+            int port = TestSetup.FreePort();
+            DeviceCommunicationSetting setting = TestSetup.Setting(1, port);
+            setting.ReceiveSetting.Ssl = true;
+            setting.ReceiveSetting.CertificateFilePath = certificateFile;
+            setting.ReceiveSetting.SslProtocolType = SslProtocolType.Tls12;
+            using (MainControlManager manager = new MainControlManager(TestSetup.DEVICE_ADDRESS))
+            {
+                manager.InitDeviceCommunicationSetting(setting);
+                manager.EventGetData += AnswerGetData;
+                manager.StartReceiveEventControl();
+
+                Assert.Contains("<ResultInfo>1</ResultInfo>", MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, true, Message("DevReqExtGetData"), null));
+                Assert.Throws<HttpRequestException>(() => MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, Message("DevReqExtGetData"), null));
+            }
+        }
+    }
+}
