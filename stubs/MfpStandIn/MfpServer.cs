@@ -9,6 +9,7 @@ using System.Xml;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Hosting;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.AppReqExtChangeAuthenticationSettingNS;
@@ -103,6 +104,14 @@ namespace DRADEVIO.OpenAPISDK.MfpStandIn
             m_App.Run(ReceiveAsync);
             m_App.StartAsync().GetAwaiter().GetResult();
             Port = new Uri(new List<string>(m_App.Urls)[0]).Port;
+        }
+
+        /// <summary>
+        /// Ctrl+C（SIGINT）またはSIGTERMまで待つ
+        /// </summary>
+        public void WaitForShutdown()
+        {
+            m_App.WaitForShutdown();
         }
 
         public void Dispose()

@@ -2,7 +2,6 @@
 // Plain stand-in for the MFP: "serve" answers the application's commands, "send" sends a device message.
 using System;
 using System.IO;
-using System.Threading;
 using System.Xml;
 
 namespace DRADEVIO.OpenAPISDK.MfpStandIn
@@ -36,16 +35,13 @@ namespace DRADEVIO.OpenAPISDK.MfpStandIn
             setting.ResponseDelay = int.Parse(GetOption(args, "--delay", "0"));
             setting.CertificateFilePath = GetOption(args, "--cert", null);
 
-            ManualResetEvent stop = new ManualResetEvent(false);
-            Console.CancelKeyPress += (sender, e) => { e.Cancel = true; stop.Set(); };
-            AppDomain.CurrentDomain.ProcessExit += (sender, e) => stop.Set();
             using (MfpServer server = new MfpServer(setting))
             {
                 server.Log += message => Console.WriteLine(message);
                 server.Start();
                 Console.WriteLine("MFP stand-in listening on " + ((setting.CertificateFilePath != null) ? "https" : "http")
                     + "://127.0.0.1:" + server.Port + "/ (Ctrl+C to stop)");
-                stop.WaitOne();
+                server.WaitForShutdown();
             }
             return 0;
         }

@@ -70,7 +70,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
                 {
                     File.Move(m_FilePath, m_FilePath + ".1", true);
                 }
-                File.AppendAllText(m_FilePath, line, Encoding.UTF8);
+                File.AppendAllText(m_FilePath, line, new UTF8Encoding(false));
             }
         }
     }
