@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.MfpStandIn;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.StatusInfoNS;
@@ -267,6 +268,26 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.Tests
                 Assert.Equal("2", error.StatusID);
                 Assert.Equal("OpenAPI authentication failed.", error.Fault.faultstring);
                 Assert.Equal("1", accepted.TotalStatus);
+            }
+        }
+
+        [Fact]
+        public void Https_TrustsTheGivenServerCertificateOnly()
+        {
+            MfpSetting mfpSetting = new MfpSetting();
+            mfpSetting.CertificateFilePath = TestSetup.CreateCertificateFile();
+            using (MfpServer mfp = TestSetup.StartMfp(mfpSetting))
+            {
+                DeviceCommunicationSetting setting = TestSetup.Setting(mfp.Port, TestSetup.FreePort());
+                setting.SendSetting.Ssl = true;
+                setting.SendSetting.SslProtocolType = SslProtocolType.Tls12;
+                MainControlManager manager = new MainControlManager(TestSetup.DEVICE_ADDRESS);
+                manager.InitDeviceCommunicationSetting(setting);
+                Assert.ThrowsAny<SDKLibraryException>(() => manager.GetDeviceInfo());
+
+                setting.SendSetting.CertificateFile = Path.ChangeExtension(mfpSetting.CertificateFilePath, ".cer");
+                manager.InitDeviceCommunicationSetting(setting);
+                Assert.Equal("1", manager.GetDeviceInfo().TotalStatus);
             }
         }
 

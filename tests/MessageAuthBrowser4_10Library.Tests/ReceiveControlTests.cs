@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Net.Http;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.MfpStandIn;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.ResultNS;
@@ -97,6 +95,24 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.Tests
         }
 
         [Fact]
+        public void ReceiveTimeout_AHandlerThatAnswersTooLateGivesTheDeviceAFault()
+        {
+            int port = TestSetup.FreePort();
+            DeviceCommunicationSetting setting = TestSetup.Setting(1, port);
+            setting.ReceiveSetting.Timeout = 1;
+            using (MainControlManager manager = new MainControlManager(TestSetup.DEVICE_ADDRESS))
+            {
+                manager.InitDeviceCommunicationSetting(setting);
+                manager.EventGetData += (sender, e) => { System.Threading.Thread.Sleep(3000); AnswerGetData(sender, e); };
+                manager.StartReceiveEventControl();
+
+                string answer = MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, Message("DevReqExtGetData"), null);
+
+                Assert.Contains("did not answer DevReqExtGetData in time", answer);
+            }
+        }
+
+        [Fact]
         public void Start_RefusesAMissingInitOrCertificate()
         {
             MainControlManager manager = new MainControlManager(TestSetup.DEVICE_ADDRESS);
@@ -116,15 +132,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.Tests
         [Fact]
         public void Https_ReceivesWithTheGivenCertificate()
         {
-            string certificateFile = Path.Combine(TestSetup.TempFolder(), "server.pfx");
-            using (RSA key = RSA.Create(2048))
-            {
-                CertificateRequest request = new CertificateRequest("CN=127.0.0.1", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-                using (X509Certificate2 certificate = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1)))
-                {
-                    File.WriteAllBytes(certificateFile, certificate.Export(X509ContentType.Pfx));
-                }
-            }
+            string certificateFile = TestSetup.CreateCertificateFile();
             int port = TestSetup.FreePort();
             DeviceCommunicationSetting setting = TestSetup.Setting(1, port);
             setting.ReceiveSetting.Ssl = true;

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using DRADEVIO.OpenAPISDK.MfpStandIn;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.DeviceCommunicationSettingNS;
@@ -66,6 +68,24 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        /// <summary>
+        /// 127.0.0.1の自己署名証明書を、秘密鍵つきPKCS#12（.pfx）と証明書だけ（同じ名前の.cer）のファイルに作る
+        /// </summary>
+        public static string CreateCertificateFile()
+        {
+            string certificateFile = Path.Combine(TempFolder(), "server.pfx");
+            using (RSA key = RSA.Create(2048))
+            {
+                CertificateRequest request = new CertificateRequest("CN=127.0.0.1", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                using (X509Certificate2 certificate = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1)))
+                {
+                    File.WriteAllBytes(certificateFile, certificate.Export(X509ContentType.Pfx));
+                    File.WriteAllBytes(Path.ChangeExtension(certificateFile, ".cer"), certificate.Export(X509ContentType.Cert));
+                }
+            }
+            return certificateFile;
         }
 
         public static string TempFolder()
