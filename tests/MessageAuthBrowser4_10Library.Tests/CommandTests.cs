@@ -71,6 +71,16 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.Tests
             return m_Manager.AppReqExtChangeAuthenticationSetting(request, ref response);
         }
 
+        private StatusInfo NotifyAuthenticate(string userId)
+        {
+            AppReqExtNotifyAuthenticate request = new AppReqExtNotifyAuthenticate();
+            request.FunctionVersion = TestSetup.FunctionVersion();
+            request.User = new IF.AppReqExtNotifyAuthenticateNS.User();
+            request.User.ID = userId;
+            AppResExtNotifyAuthenticate response = new AppResExtNotifyAuthenticate();
+            return m_Manager.AppReqExtNotifyAuthenticate(request, ref response);
+        }
+
         [Fact]
         public void GetDeviceInfo_FillsDeviceInfoFromTheDevice()
         {
@@ -198,25 +208,14 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.Tests
         [Fact]
         public void AppReqExtNotifyAuthenticate_LogsTheUserInAtThePanel()
         {
-            AppReqExtNotifyAuthenticate request = new AppReqExtNotifyAuthenticate();
-            request.FunctionVersion = TestSetup.FunctionVersion();
-            request.User = new IF.AppReqExtNotifyAuthenticateNS.User();
-            request.User.ID = "user01";
-            AppResExtNotifyAuthenticate response = new AppResExtNotifyAuthenticate();
-
-            Assert.Equal("1", m_Manager.AppReqExtNotifyAuthenticate(request, ref response).TotalStatus);
+            Assert.Equal("1", NotifyAuthenticate("user01").TotalStatus);
             Assert.Equal("user01", m_Mfp.PanelUser);
         }
 
         [Fact]
         public void AppReqExtUserLogout_EndsThePanelLoginAndIsANackWhenNobodyIsIn()
         {
-            AppReqExtNotifyAuthenticate login = new AppReqExtNotifyAuthenticate();
-            login.FunctionVersion = TestSetup.FunctionVersion();
-            login.User = new IF.AppReqExtNotifyAuthenticateNS.User();
-            login.User.ID = "user01";
-            AppResExtNotifyAuthenticate loginResponse = new AppResExtNotifyAuthenticate();
-            m_Manager.AppReqExtNotifyAuthenticate(login, ref loginResponse);
+            NotifyAuthenticate("user01");
             AppReqExtUserLogout request = new AppReqExtUserLogout();
             request.FunctionVersion = TestSetup.FunctionVersion();
             AppResExtUserLogout response = new AppResExtUserLogout();

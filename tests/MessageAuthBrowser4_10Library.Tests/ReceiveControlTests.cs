@@ -4,6 +4,7 @@ using System.Net.Http;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.MfpStandIn;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.CommonLibrarySettingNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.IF.DeviceCommunicationSettingNS;
 using Xunit;
 
@@ -49,6 +50,30 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.Tests
                 Assert.Contains("Internal exception", thrown);
                 Assert.Contains("<soap:Body />", report);
             }
+        }
+
+        [Fact]
+        public void UnreadableReport_IsLoggedAsFatalInTheLibrarysLog()
+        {
+            string folder = TestSetup.TempFolder();
+            int port = TestSetup.FreePort();
+            using (MainControlManager manager = new MainControlManager(TestSetup.DEVICE_ADDRESS))
+            {
+                CommonLibrarySetting commonLibrarySetting = new CommonLibrarySetting();
+                commonLibrarySetting.LogInfo = new LogInfo();
+                commonLibrarySetting.LogInfo.OutputFolder = folder;
+                commonLibrarySetting.LogInfo.OutputType = 1;
+                manager.InitCommonLibrarySetting(commonLibrarySetting);
+                manager.InitDeviceCommunicationSetting(TestSetup.Setting(1, port));
+                manager.StartReceiveEventControl();
+
+                string unreadable = "<DevRptExtNotifyCloseScreen><User xsi:type=\"NoSuchType\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" /></DevRptExtNotifyCloseScreen>";
+                MfpSender.Send(TestSetup.DEVICE_ADDRESS, port, false, unreadable, null);
+            }
+
+            string log = File.ReadAllText(Path.Combine(folder, "MessageAuthBrowser4_10Library.log"));
+            Assert.Contains("[FATAL]", log);
+            Assert.Contains("Application exception occurred", log);
         }
 
         [Fact]
