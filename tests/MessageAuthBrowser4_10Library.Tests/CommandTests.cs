@@ -291,6 +291,24 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser4_10Library.Tests
         }
 
         [Fact]
+        public void Proxy_CommandsGoThroughTheProxy()
+        {
+            // 代替のMFPをプロキシとして指定する（絶対URIの要求にもKestrelは答える）。送信先のポートには何もない。
+            using (MfpServer proxy = TestSetup.StartMfp(new MfpSetting()))
+            {
+                DeviceCommunicationSetting setting = TestSetup.Setting(TestSetup.FreePort(), TestSetup.FreePort());
+                setting.SendSetting.ProxySetting = new ProxySetting();
+                setting.SendSetting.ProxySetting.Enable = true;
+                setting.SendSetting.ProxySetting.ProxyAddress = "http://127.0.0.1:" + proxy.Port;
+                setting.SendSetting.ProxySetting.Credentials = new System.Net.NetworkCredential("proxyuser", "proxypass");
+                MainControlManager manager = new MainControlManager(TestSetup.DEVICE_ADDRESS);
+                manager.InitDeviceCommunicationSetting(setting);
+
+                Assert.Equal("1", manager.GetDeviceInfo().TotalStatus);
+            }
+        }
+
+        [Fact]
         public void Timeout_ADeviceThatAnswersTooLateIsAnSDKLibraryException()
         {
             MfpSetting mfpSetting = new MfpSetting();
