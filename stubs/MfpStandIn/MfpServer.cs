@@ -132,15 +132,17 @@ namespace DRADEVIO.OpenAPISDK.MfpStandIn
                 await Task.Delay(TimeSpan.FromSeconds(m_Setting.ResponseDelay));
             }
             string answer;
+            bool fault = false;
             try
             {
                 answer = Answer(SoapEnvelope.Load(soap));
             }
             catch (Exception e)
             {
+                // 認証の失敗・不明なメッセージ・読めない要求は、どれもSOAP Faultで答える
                 answer = Fault("Client", e.Message);
+                fault = true;
             }
-            bool fault = SoapEnvelope.GetChild(SoapEnvelope.Load(answer), "Body").LocalName == "Fault";
             context.Response.StatusCode = fault ? 500 : 200;
             context.Response.ContentType = "text/xml; charset=utf-8";
             await context.Response.WriteAsync(answer);
@@ -152,7 +154,7 @@ namespace DRADEVIO.OpenAPISDK.MfpStandIn
             if ((m_Setting.OpenAPIUserName != null)
                 && ((header == null) || (GetText(header, "UserName") != m_Setting.OpenAPIUserName) || (GetText(header, "Password") != m_Setting.OpenAPIPassword)))
             {
-                return Fault("Client", "OpenAPI authentication failed.");
+                throw new InvalidOperationException("OpenAPI authentication failed.");
             }
             XmlElement message = SoapEnvelope.GetChild(soap, "Body");
             string name = (message != null) ? message.LocalName : "(none)";
@@ -245,7 +247,7 @@ namespace DRADEVIO.OpenAPISDK.MfpStandIn
                         break;
                     }
                 default:
-                    return Fault("Client", "Unknown message: " + name);
+                    throw new InvalidOperationException("Unknown message: " + name);
             }
             OnLog(name + " -> " + (body.Contains("<ResultInfo>1</ResultInfo>") ? "ACK" : "NACK"));
             return SoapEnvelope.Wrap(body, null);
